@@ -68,6 +68,7 @@ public class PauseMenu : MonoBehaviour {
 				// WaitForSeconds counts scaled time, so time must run again here or the two-second
 				// wait in restart or main would never end while paused.
 				Time.timeScale = 1;
+				AudioListener.volume = 1;
 				audio.PlayOneShot (select);
 				// cam must carry a fadeOut component.
 				cam.GetComponent<fadeOut>().enabled = true;
@@ -76,6 +77,7 @@ public class PauseMenu : MonoBehaviour {
 					
 			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2+50,100,50), "Quit Game")) {
 				Time.timeScale = 1;
+				AudioListener.volume = 1;
 				audio.PlayOneShot (select);
 				cam.GetComponent<fadeOut>().enabled = true;
 				StartCoroutine(main ());
