@@ -17,6 +17,7 @@ public class PauseMenu : MonoBehaviour {
 	public int height = 100;
 	
 	private bool pauseEnabled;
+	private bool loading;
 	
 	/// <summary>
 	/// Time.timeScale and AudioListener.volume are global and outlast a scene load, so each scene
@@ -64,7 +65,8 @@ public class PauseMenu : MonoBehaviour {
 				Screen.showCursor = false;
 			}
 			
-			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2-15,100,50), "Restart")) {
+			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2-15,100,50), "Restart") && !loading) {
+				loading = true;
 				// WaitForSeconds counts scaled time, so time must run again here or the two-second
 				// wait in restart or main would never end while paused.
 				Time.timeScale = 1;
@@ -75,7 +77,8 @@ public class PauseMenu : MonoBehaviour {
 				StartCoroutine(restart());
 			}
 					
-			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2+50,100,50), "Quit Game")) {
+			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2+50,100,50), "Quit Game") && !loading) {
+				loading = true;
 				Time.timeScale = 1;
 				AudioListener.volume = 1;
 				audio.PlayOneShot (select);
