@@ -32,11 +32,9 @@ public class PauseMenu : MonoBehaviour {
 	
 	public virtual void  OnGUI (){
 		GUI.skin = Pause;
-		var clicking = true;
 		
 		if (GUI.Button (new Rect (0,0,100,50), "")) {
-			// clicking is always true, so this tests whether the game is paused.
-			if(pauseEnabled == clicking){
+			if(pauseEnabled){
 				audio.PlayOneShot (back);
 				pauseEnabled = false;
 				Time.timeScale = 1;
@@ -54,7 +52,7 @@ public class PauseMenu : MonoBehaviour {
 		
 		GUI.skin = pausemenu;
 		
-		if (pauseEnabled == clicking) {
+		if (pauseEnabled) {
 			GUI.Box (new Rect(Screen.width/2-160,Screen.height/2-140,300,250), "");
 			
 			if (GUI.Button (new Rect(Screen.width/2-50,Screen.height/2-80,100,50), "Continue")) {
